@@ -1,0 +1,1016 @@
+using System;
+using System.Collections;
+using System.Net;
+using System.Net.NetworkInformation;
+using System.Net.Sockets;
+using System.Windows.Forms;
+using Microsoft.VisualBasic;
+using Microsoft.VisualBasic.CompilerServices;
+
+namespace kidou
+{
+	public partial class Form1 : Form
+	{
+		
+		//フォームオーバーライドは、コンポーネント一覧を消去するために dispose を使用します。
+		[System.Diagnostics.DebuggerNonUserCode()]
+        protected override void Dispose(bool disposing)
+		{
+            if (disposing && components != null)
+            {
+                components.Dispose();
+            }
+
+            base.Dispose(disposing);
+		}
+
+        private string sMac;
+        private string sIpAd;
+        private string sHostNam;
+        private string chkk;
+
+        private ArrayList ssMac;
+        private ArrayList ssIpAd;
+
+        int count1;
+        int count2;
+        int count3;
+        int count4;
+        int count5;
+        int count6;
+
+        private long countt;
+
+        private int fll;
+        private int fllt;
+        private int fll2;
+        private int fllt2;
+        private int fll3;
+        private int fllt3;
+        private int fll4;
+        private int fllt4;
+        private int fll5;
+        private int fllt5;
+        private int fll6;
+        private int fllt6;
+
+        private void Button1_Click(object sender, EventArgs e)
+        {
+            var nis = NetworkInterface.GetAllNetworkInterfaces();
+            foreach (NetworkInterface ni in nis)
+            {
+                if (ni.OperationalStatus == OperationalStatus.Up)
+                {
+                    IPInterfaceProperties ip_prop = ni.GetIPProperties();
+                    var ipadd = ip_prop.UnicastAddresses;
+                    foreach (UnicastIPAddressInformation ip in ipadd)
+                        sIpAd = ip.Address.ToString();
+                    var phyAddress = ni.GetPhysicalAddress();
+                    sMac = phyAddress.ToString();
+                }
+            }
+
+            sHostNam = Dns.GetHostName();
+        }
+
+        public Form1()
+        {
+            Load += Form1_Load;
+            Resize += Form1_Resize;
+
+            chkk = Convert.ToString(true);
+
+            ssMac = new ArrayList();
+            ssIpAd = new ArrayList();
+
+            count1 = 0;
+            count2 = 0;
+            count3 = 0;
+            count4 = 0;
+            count5 = 0;
+            count6 = 0;
+
+            countt = 0;
+
+            fll = 0;
+            fllt = 0;
+            fll2 = 0;
+            fllt2 = 0;
+            fll3 = 0;
+            fllt3 = 0;
+            fll4 = 0;
+            fllt4 = 0;
+            fll5 = 0;
+            fllt5 = 0;
+            fll6 = 0;
+            fllt6 = 0;
+            InitializeComponent();
+        }
+
+        private void Form1_Load(object sender, EventArgs e)
+        {
+            yomikomi();
+
+            if (CheckBox7.Checked == true)
+            {
+                Timer1.Enabled = true;
+            }
+            else
+            {
+                Timer1.Enabled = false;
+            }
+        }
+
+        private void magicpp()
+        {
+            byte[] magic;
+            var sendmagic = new byte[101 + 1];
+            int ii, j;
+            UdpClient udpClient;
+            var ass = new string[6];
+
+            magic = new byte[6];
+            udpClient = new UdpClient();
+
+            ass[0] = sMac.Substring(0, 2);
+            ass[1] = sMac.Substring(2, 2);
+            ass[2] = sMac.Substring(4, 2);
+            ass[3] = sMac.Substring(6, 2);
+            ass[4] = sMac.Substring(8, 2);
+            ass[5] = sMac.Substring(10, 2);
+
+            ii = 0;
+            do
+            {
+                magic[ii] = (byte)long.Parse(ass[ii], System.Globalization.NumberStyles.HexNumber);
+                ii = ii + 1;
+            }
+            while (ii <= 5);
+
+            ii = 0;
+            do
+            {
+                sendmagic[ii] = 0xff;
+                ii = ii + 1;
+            }
+            while (ii <= 5);
+
+            ii = 1;
+            do
+            {
+                j = 0;
+                do
+                {
+                    sendmagic[ii * 6 + j] = magic[j];
+                    j = j + 1;
+                }
+                while (j <= 5);
+                ii = ii + 1;
+            }
+            while (ii <= 16);
+
+            udpClient.Connect(IPAddress.Broadcast, 40000);
+            udpClient.Send(sendmagic, sendmagic.Length);
+
+        }
+
+        private void Button2_Click(object sender, EventArgs e)
+        {
+
+            if (TextBox3.Text != "")
+            {
+                sMac = TextBox3.Text;
+                magicpp();
+                count1 = 1;
+                PictureBox1.ImageLocation = System.Windows.Forms.Application.StartupPath + "\\dousa.gif";
+            }
+        }
+
+        private void Button7_Click(object sender, EventArgs e)
+        {
+            if (TextBox10.Text != "")
+            {
+                sMac = TextBox10.Text;
+                magicpp();
+                count2 = 1;
+                PictureBox2.ImageLocation = System.Windows.Forms.Application.StartupPath + "\\dousa.gif";
+            }
+        }
+
+        private void Button10_Click(object sender, EventArgs e)
+        {
+            if (TextBox16.Text != "")
+            {
+                sMac = TextBox16.Text;
+                magicpp();
+                count3 = 1;
+                PictureBox3.ImageLocation = System.Windows.Forms.Application.StartupPath + "\\dousa.gif";
+            }
+        }
+
+        private void Button13_Click(object sender, EventArgs e)
+        {
+            if (TextBox22.Text != "")
+            {
+                sMac = TextBox22.Text;
+                magicpp();
+                count4 = 1;
+                PictureBox4.ImageLocation = System.Windows.Forms.Application.StartupPath + "\\dousa.gif";
+            }
+        }
+
+        private void Button16_Click(object sender, EventArgs e)
+        {
+            if (TextBox28.Text != "")
+            {
+                sMac = TextBox28.Text;
+                magicpp();
+                count5 = 1;
+                PictureBox5.ImageLocation = System.Windows.Forms.Application.StartupPath + "\\dousa.gif";
+            }
+        }
+
+        private void Button19_Click(object sender, EventArgs e)
+        {
+            if (TextBox34.Text != "")
+            {
+                sMac = TextBox34.Text;
+                magicpp();
+                count6 = 1;
+                PictureBox6.ImageLocation = System.Windows.Forms.Application.StartupPath + "\\dousa.gif";
+            }
+        }
+
+        private void hyouji()
+        {
+            var pingSender = new Ping();
+            PingReply reply;
+
+            if (TextBox2.Text != "")
+            {
+                reply = pingSender.Send(TextBox2.Text, 100);
+
+                if (reply.Status == IPStatus.Success)
+                {
+
+                    PictureBox1.ImageLocation = System.Windows.Forms.Application.StartupPath + "\\kidou.gif";
+                    if (count1 != 0)
+                    {
+                        count1 = 0;
+                    }
+                }
+                else
+                {
+                    if (count1 != 0)
+                    {
+                        PictureBox1.ImageLocation = System.Windows.Forms.Application.StartupPath + "\\dousa.gif";
+                        count1 = count1 + 1;
+                    }
+                    else
+                    {
+                        PictureBox1.ImageLocation = System.Windows.Forms.Application.StartupPath + "\\teishi.gif";
+                    }
+
+                    if (count1 > 20)
+                    {
+                        PictureBox1.ImageLocation = System.Windows.Forms.Application.StartupPath + "\\teishi.gif";
+                        Interaction.MsgBox("応答がありません！");
+                        count1 = 0;
+                    }
+
+                }
+            }
+            else
+            {
+                PictureBox1.ImageLocation = System.Windows.Forms.Application.StartupPath + "\\kuhaku.gif";
+            }
+
+            if (TextBox11.Text != "")
+            {
+                reply = pingSender.Send(TextBox11.Text, 100);
+
+                if (reply.Status == IPStatus.Success)
+                {
+
+                    PictureBox2.ImageLocation = System.Windows.Forms.Application.StartupPath + "\\kidou.gif";
+                    if (count2 != 0)
+                    {
+                        count2 = 0;
+                    }
+                }
+                else
+                {
+                    if (count2 != 0)
+                    {
+                        PictureBox2.ImageLocation = System.Windows.Forms.Application.StartupPath + "\\dousa.gif";
+                        count2 = count2 + 1;
+                    }
+                    else
+                    {
+                        PictureBox2.ImageLocation = System.Windows.Forms.Application.StartupPath + "\\teishi.gif";
+                    }
+
+                    if (count2 > 20)
+                    {
+                        PictureBox2.ImageLocation = System.Windows.Forms.Application.StartupPath + "\\teishi.gif";
+                        Interaction.MsgBox("応答がありません！");
+                        count2 = 0;
+                    }
+
+                }
+            }
+            else
+            {
+                PictureBox2.ImageLocation = System.Windows.Forms.Application.StartupPath + "\\kuhaku.gif";
+            }
+
+            if (TextBox17.Text != "")
+            {
+                reply = pingSender.Send(TextBox17.Text, 100);
+
+                if (reply.Status == IPStatus.Success)
+                {
+
+                    PictureBox3.ImageLocation = System.Windows.Forms.Application.StartupPath + "\\kidou.gif";
+                    if (count3 != 0)
+                    {
+                        count3 = 0;
+                    }
+                }
+                else
+                {
+                    if (count3 != 0)
+                    {
+                        PictureBox3.ImageLocation = System.Windows.Forms.Application.StartupPath + "\\dousa.gif";
+                        count3 = count3 + 1;
+                    }
+                    else
+                    {
+                        PictureBox3.ImageLocation = System.Windows.Forms.Application.StartupPath + "\\teishi.gif";
+                    }
+
+                    if (count3 > 20)
+                    {
+                        PictureBox3.ImageLocation = System.Windows.Forms.Application.StartupPath + "\\teishi.gif";
+                        Interaction.MsgBox("応答がありません！");
+                        count3 = 0;
+                    }
+
+                }
+            }
+            else
+            {
+                PictureBox3.ImageLocation = System.Windows.Forms.Application.StartupPath + "\\kuhaku.gif";
+            }
+
+            if (TextBox23.Text != "")
+            {
+                reply = pingSender.Send(TextBox23.Text, 100);
+
+                if (reply.Status == IPStatus.Success)
+                {
+
+                    PictureBox4.ImageLocation = System.Windows.Forms.Application.StartupPath + "\\kidou.gif";
+                    if (count4 != 0)
+                    {
+                        count4 = 0;
+                    }
+                }
+                else
+                {
+                    if (count4 != 0)
+                    {
+                        PictureBox4.ImageLocation = System.Windows.Forms.Application.StartupPath + "\\dousa.gif";
+                        count4 = count4 + 1;
+                    }
+                    else
+                    {
+                        PictureBox4.ImageLocation = System.Windows.Forms.Application.StartupPath + "\\teishi.gif";
+                    }
+
+                    if (count4 > 20)
+                    {
+                        PictureBox4.ImageLocation = System.Windows.Forms.Application.StartupPath + "\\teishi.gif";
+                        Interaction.MsgBox("応答がありません！");
+                        count4 = 0;
+                    }
+
+                }
+            }
+            else
+            {
+                PictureBox4.ImageLocation = System.Windows.Forms.Application.StartupPath + "\\kuhaku.gif";
+            }
+
+            if (TextBox29.Text != "")
+            {
+                reply = pingSender.Send(TextBox29.Text, 100);
+
+                if (reply.Status == IPStatus.Success)
+                {
+
+                    PictureBox5.ImageLocation = System.Windows.Forms.Application.StartupPath + "\\kidou.gif";
+                    if (count5 != 0)
+                    {
+                        count5 = 0;
+                    }
+                }
+                else
+                {
+                    if (count5 != 0)
+                    {
+                        PictureBox5.ImageLocation = System.Windows.Forms.Application.StartupPath + "\\dousa.gif";
+                        count5 = count5 + 1;
+                    }
+                    else
+                    {
+                        PictureBox5.ImageLocation = System.Windows.Forms.Application.StartupPath + "\\teishi.gif";
+                    }
+
+                    if (count5 > 20)
+                    {
+                        PictureBox5.ImageLocation = System.Windows.Forms.Application.StartupPath + "\\teishi.gif";
+                        Interaction.MsgBox("応答がありません！");
+                        count5 = 0;
+                    }
+
+                }
+            }
+            else
+            {
+                PictureBox5.ImageLocation = System.Windows.Forms.Application.StartupPath + "\\kuhaku.gif";
+            }
+
+            if (TextBox35.Text != "")
+            {
+                reply = pingSender.Send(TextBox35.Text, 100);
+
+                if (reply.Status == IPStatus.Success)
+                {
+
+                    PictureBox6.ImageLocation = System.Windows.Forms.Application.StartupPath + "\\kidou.gif";
+                    if (count6 != 0)
+                    {
+                        count6 = 0;
+                    }
+                }
+                else
+                {
+                    if (count6 != 0)
+                    {
+                        PictureBox6.ImageLocation = System.Windows.Forms.Application.StartupPath + "\\dousa.gif";
+                        count6 = count6 + 1;
+                    }
+                    else
+                    {
+                        PictureBox6.ImageLocation = System.Windows.Forms.Application.StartupPath + "\\teishi.gif";
+                    }
+
+                    if (count6 > 20)
+                    {
+                        PictureBox6.ImageLocation = System.Windows.Forms.Application.StartupPath + "\\teishi.gif";
+                        Interaction.MsgBox("応答がありません！");
+                        count6 = 0;
+                    }
+
+                }
+            }
+            else
+            {
+                PictureBox6.ImageLocation = System.Windows.Forms.Application.StartupPath + "\\kuhaku.gif";
+            }
+
+            pingSender.Dispose();
+        }
+
+        private void hozon()
+        {
+            var cf = new System.IO.StreamWriter(System.Windows.Forms.Application.StartupPath + "\\kidou.ini");
+
+            cf.WriteLine(TextBox2.Text);
+            cf.WriteLine(TextBox11.Text);
+            cf.WriteLine(TextBox17.Text);
+            cf.WriteLine(TextBox1.Text);
+            cf.WriteLine(TextBox12.Text);
+            cf.WriteLine(TextBox18.Text);
+            cf.WriteLine(TextBox4.Text);
+            cf.WriteLine(TextBox9.Text);
+            cf.WriteLine(TextBox15.Text);
+            cf.WriteLine(CheckBox7.Checked);
+            cf.WriteLine(TextBox3.Text);
+            cf.WriteLine(TextBox10.Text);
+            cf.WriteLine(TextBox16.Text);
+            cf.WriteLine(TextBox24.Text);
+            cf.WriteLine(TextBox23.Text);
+            cf.WriteLine(TextBox22.Text);
+            cf.WriteLine(TextBox21.Text);
+            cf.WriteLine(TextBox30.Text);
+            cf.WriteLine(TextBox29.Text);
+            cf.WriteLine(TextBox28.Text);
+            cf.WriteLine(TextBox27.Text);
+            cf.WriteLine(TextBox36.Text);
+            cf.WriteLine(TextBox33.Text);
+            cf.WriteLine(TextBox35.Text);
+            cf.WriteLine(TextBox34.Text);
+
+            cf.Close();
+
+
+            var dd = new System.IO.StreamWriter(System.Windows.Forms.Application.StartupPath + "\\skdule.ini");
+
+            dd.WriteLine(TextBox5.Text);
+            dd.WriteLine(TextBox6.Text);
+            dd.WriteLine(TextBox8.Text);
+            dd.WriteLine(TextBox7.Text);
+            dd.WriteLine(TextBox14.Text);
+            dd.WriteLine(TextBox13.Text);
+            dd.WriteLine(TextBox20.Text);
+            dd.WriteLine(TextBox19.Text);
+            dd.WriteLine(TextBox26.Text);
+            dd.WriteLine(TextBox25.Text);
+            dd.WriteLine(TextBox32.Text);
+            dd.WriteLine(TextBox31.Text);
+
+            dd.WriteLine(CheckBox1.Checked);
+            dd.WriteLine(CheckBox2.Checked);
+            dd.WriteLine(CheckBox3.Checked);
+            dd.WriteLine(CheckBox4.Checked);
+            dd.WriteLine(CheckBox5.Checked);
+            dd.WriteLine(CheckBox6.Checked);
+
+            dd.Close();
+
+
+        }
+
+        private void yomikomi()
+        {
+            if (System.IO.File.Exists(System.Windows.Forms.Application.StartupPath + "\\kidou.ini"))
+            {
+                var gg = new System.IO.StreamReader(System.Windows.Forms.Application.StartupPath + "\\kidou.ini");
+
+                TextBox2.Text = gg.ReadLine();
+                TextBox11.Text = gg.ReadLine();
+                TextBox17.Text = gg.ReadLine();
+                TextBox1.Text = gg.ReadLine();
+                TextBox12.Text = gg.ReadLine();
+                TextBox18.Text = gg.ReadLine();
+                TextBox4.Text = gg.ReadLine();
+                TextBox9.Text = gg.ReadLine();
+                TextBox15.Text = gg.ReadLine();
+                CheckBox7.Checked = Conversions.ToBoolean(gg.ReadLine());
+                TextBox3.Text = gg.ReadLine();
+                TextBox10.Text = gg.ReadLine();
+                TextBox16.Text = gg.ReadLine();
+                TextBox24.Text = gg.ReadLine();
+                TextBox23.Text = gg.ReadLine();
+                TextBox22.Text = gg.ReadLine();
+                TextBox21.Text = gg.ReadLine();
+                TextBox30.Text = gg.ReadLine();
+                TextBox29.Text = gg.ReadLine();
+                TextBox28.Text = gg.ReadLine();
+                TextBox27.Text = gg.ReadLine();
+                TextBox36.Text = gg.ReadLine();
+                TextBox33.Text = gg.ReadLine();
+                TextBox35.Text = gg.ReadLine();
+                TextBox34.Text = gg.ReadLine();
+
+                gg.Close();
+
+                hyouji();
+            }
+
+            if (System.IO.File.Exists(System.Windows.Forms.Application.StartupPath + "\\skdule.ini"))
+            {
+                var hh = new System.IO.StreamReader(System.Windows.Forms.Application.StartupPath + "\\skdule.ini");
+                TextBox5.Text = hh.ReadLine();
+                TextBox6.Text = hh.ReadLine();
+                TextBox8.Text = hh.ReadLine();
+                TextBox7.Text = hh.ReadLine();
+                TextBox14.Text = hh.ReadLine();
+                TextBox13.Text = hh.ReadLine();
+                TextBox20.Text = hh.ReadLine();
+                TextBox19.Text = hh.ReadLine();
+                TextBox26.Text = hh.ReadLine();
+                TextBox25.Text = hh.ReadLine();
+                TextBox32.Text = hh.ReadLine();
+                TextBox31.Text = hh.ReadLine();
+
+                CheckBox1.Checked = Conversions.ToBoolean(hh.ReadLine());
+                CheckBox2.Checked = Conversions.ToBoolean(hh.ReadLine());
+                CheckBox3.Checked = Conversions.ToBoolean(hh.ReadLine());
+                CheckBox4.Checked = Conversions.ToBoolean(hh.ReadLine());
+                CheckBox5.Checked = Conversions.ToBoolean(hh.ReadLine());
+                CheckBox6.Checked = Conversions.ToBoolean(hh.ReadLine());
+
+                hh.Close();
+
+            }
+
+        }
+
+        private void NetInfo()
+        {
+
+            var nics = NetworkInterface.GetAllNetworkInterfaces();
+            foreach (NetworkInterface ni in nics)
+            {
+                if (ni.OperationalStatus == OperationalStatus.Up)
+                {
+                    Console.WriteLine(ni.Name);
+                    Console.WriteLine(ni.Description);
+
+                    IPInterfaceProperties ip_prop = ni.GetIPProperties();
+                    var ipadd = ip_prop.UnicastAddresses;
+                    foreach (UnicastIPAddressInformation ip in ipadd)
+                    {
+                        Console.WriteLine(ip.Address.ToString());
+                        ssIpAd.Add(ip.Address.ToString());
+                    }
+                    var gtadd = ip_prop.GatewayAddresses;
+                    foreach (GatewayIPAddressInformation gi in gtadd)
+                    {
+                        Console.WriteLine(gi.Address.ToString());
+                    }
+
+                    var phyAddress = ni.GetPhysicalAddress();
+                    Console.WriteLine(phyAddress.ToString());
+                    ssMac.Add(phyAddress.ToString());
+                }
+            }
+
+            sHostNam = Dns.GetHostName();
+        }
+
+        private void Timer1_Tick(object sender, EventArgs e)
+        {
+            if (count1 != 0 | count2 != 0 | count3 != 0 | count4 != 0 | count5 != 0 | count6 != 0)
+            {
+                hyouji();
+            }
+            countt = countt + 1;
+            if ((CheckBox7.Checked) && ((countt % 12) == 0))
+            {
+                yomikomi();
+            }
+
+
+            int sa1;
+            var dte = Strings.Format(System.DateTime.Now, "yyyy/MM/dd") + " ";
+            //起動
+            if (CheckBox1.Checked)
+            {
+                if (TextBox5.Text != "")
+                {
+                    sa1 = (int)DateAndTime.DateDiff("n", System.DateTime.Now, dte + TextBox5.Text + ":59");
+                    if (fll == 0 && sa1 == 0)
+                    {
+                        fll = 1;
+                        Button2_Click(null, null);
+                    }
+                    if (sa1 != 0)
+                    {
+                        fll = 0;
+                    }
+
+                }
+
+                // 停止
+                if (TextBox6.Text != "")
+                {
+                    sa1 = (int)DateAndTime.DateDiff("n", System.DateTime.Now, dte + TextBox6.Text + ":59");
+                    if (fllt == 0 && sa1 == 0)
+                    {
+                        fllt = 1;
+                        Button3_Click(null, null);
+                    }
+                    if (sa1 != 0)
+                    {
+                        fllt = 0;
+                    }
+
+                }
+            }
+            // 起動2
+            if (CheckBox2.Checked)
+            {
+                if (TextBox8.Text != "")
+                {
+                    sa1 = (int)DateAndTime.DateDiff("n", System.DateTime.Now, dte + TextBox8.Text + ":59");
+                    Console.WriteLine(sa1);
+                    if (fll2 == 0 && sa1 == 0)
+                    {
+                        fll2 = 1;
+                        Button7_Click(null, null);
+                    }
+                    if (sa1 != 0)
+                    {
+                        fll2 = 0;
+                    }
+
+                }
+
+                // 停止2
+                if (TextBox7.Text != "")
+                {
+                    sa1 = (int)DateAndTime.DateDiff("n", System.DateTime.Now, dte + TextBox7.Text + ":59");
+                    if (fllt2 == 0 && sa1 == 0)
+                    {
+                        fllt2 = 1;
+                        Button6_Click(null, null);
+                    }
+                    if (sa1 != 0)
+                    {
+                        fllt2 = 0;
+                    }
+
+                }
+            }
+            // 起動3
+            if (CheckBox3.Checked)
+            {
+                if (TextBox14.Text != "")
+                {
+                    sa1 = (int)DateAndTime.DateDiff("n", System.DateTime.Now, dte + TextBox14.Text + ":59");
+                    if (fll3 == 0 && sa1 == 0)
+                    {
+                        fll3 = 1;
+                        Button10_Click(null, null);
+                    }
+                    if (sa1 != 0)
+                    {
+                        fll3 = 0;
+                    }
+
+                }
+
+                // 停止3
+                if (TextBox13.Text != "")
+                {
+                    sa1 = (int)DateAndTime.DateDiff("n", System.DateTime.Now, dte + TextBox13.Text + ":59");
+                    if (fllt3 == 0 && sa1 == 0)
+                    {
+                        fllt3 = 1;
+                        Button9_Click(null, null);
+                    }
+                    if (sa1 != 0)
+                    {
+                        fllt3 = 0;
+                    }
+
+                }
+            }
+            // 起動4
+            if (CheckBox4.Checked)
+            {
+                if (TextBox20.Text != "")
+                {
+                    sa1 = (int)DateAndTime.DateDiff("n", System.DateTime.Now, dte + TextBox20.Text + ":59");
+                    if (fll4 == 0 && sa1 == 0)
+                    {
+                        fll4 = 1;
+                        Button13_Click(null, null);
+                    }
+                    if (sa1 != 0)
+                    {
+                        fll4 = 0;
+                    }
+
+                }
+
+                // 停止4
+                if (TextBox19.Text != "")
+                {
+                    sa1 = (int)DateAndTime.DateDiff("n", System.DateTime.Now, dte + TextBox19.Text + ":59");
+                    if (fllt4 == 0 && sa1 == 0)
+                    {
+                        fllt4 = 1;
+                        Button12_Click(null, null);
+                    }
+                    if (sa1 != 0)
+                    {
+                        fllt4 = 0;
+                    }
+
+                }
+            }
+            // 起動5
+            if (CheckBox5.Checked)
+            {
+                if (TextBox26.Text != "")
+                {
+                    sa1 = (int)DateAndTime.DateDiff("n", System.DateTime.Now, dte + TextBox26.Text + ":59");
+                    if (fll5 == 0 && sa1 == 0)
+                    {
+                        fll5 = 1;
+                        Button16_Click(null, null);
+                    }
+                    if (sa1 != 0)
+                    {
+                        fll5 = 0;
+                    }
+
+                }
+
+                // 停止5
+                if (TextBox25.Text != "")
+                {
+                    sa1 = (int)DateAndTime.DateDiff("n", System.DateTime.Now, dte + TextBox25.Text + ":59");
+                    if (fllt5 == 0 && sa1 == 0)
+                    {
+                        fllt5 = 1;
+                        Button15_Click(null, null);
+                    }
+                    if (sa1 != 0)
+                    {
+                        fllt5 = 0;
+                    }
+
+                }
+            }
+            // 起動6
+            if (CheckBox6.Checked)
+            {
+                if (TextBox32.Text != "")
+                {
+                    sa1 = (int)DateAndTime.DateDiff("n", System.DateTime.Now, dte + TextBox32.Text + ":59");
+                    if (fll6 == 0 && sa1 == 0)
+                    {
+                        fll6 = 1;
+                        Button19_Click(null, null);
+                    }
+                    if (sa1 != 0)
+                    {
+                        fll6 = 0;
+                    }
+
+                }
+
+                // 停止6
+                if (TextBox31.Text != "")
+                {
+                    sa1 = (int)DateAndTime.DateDiff("n", System.DateTime.Now, dte + TextBox31.Text + ":59");
+                    if (fllt6 == 0 && sa1 == 0)
+                    {
+                        fllt6 = 1;
+                        Button18_Click(null, null);
+                    }
+                    if (sa1 != 0)
+                    {
+                        fllt6 = 0;
+                    }
+
+                }
+            }
+        }
+
+        private void Button4_Click(object sender, EventArgs e)
+        {
+            NetInfo();
+            TextBox1.Text = sHostNam;
+            TextBox2.Text = Conversions.ToString(ssIpAd[0]);
+            TextBox3.Text = Conversions.ToString(ssMac[0]);
+        }
+
+        private void Button21_Click(object sender, EventArgs e)
+        {
+            hozon();
+            Interaction.MsgBox("設定データを反映しました\r\n設定が終了したら、自動更新を有効に戻してください");
+        }
+
+        private void Button20_Click(object sender, EventArgs e)
+        {
+            hyouji();
+        }
+
+        private void Button5_Click(object sender, EventArgs e)
+        {
+            NetInfo();
+            TextBox12.Text = sHostNam;
+            TextBox11.Text = Conversions.ToString(ssIpAd[0]);
+            TextBox10.Text = Conversions.ToString(ssMac[0]);
+        }
+
+        private void Button8_Click(object sender, EventArgs e)
+        {
+
+            NetInfo();
+            TextBox18.Text = sHostNam;
+            TextBox17.Text = Conversions.ToString(ssIpAd[0]);
+            TextBox16.Text = Conversions.ToString(ssMac[0]);
+        }
+
+        private void Button11_Click(object sender, EventArgs e)
+        {
+            NetInfo();
+            TextBox24.Text = sHostNam;
+            TextBox23.Text = Conversions.ToString(ssIpAd[0]);
+            TextBox22.Text = Conversions.ToString(ssMac[0]);
+        }
+
+        private void Button14_Click(object sender, EventArgs e)
+        {
+            NetInfo();
+            TextBox30.Text = sHostNam;
+            TextBox29.Text = Conversions.ToString(ssIpAd[0]);
+            TextBox28.Text = Conversions.ToString(ssMac[0]);
+        }
+
+        private void Button17_Click(object sender, EventArgs e)
+        {
+            NetInfo();
+            TextBox36.Text = sHostNam;
+            TextBox35.Text = Conversions.ToString(ssIpAd[0]);
+            TextBox34.Text = Conversions.ToString(ssMac[0]);
+        }
+
+        private void Form1_Resize(object sender, EventArgs e)
+        {
+            if (WindowState == FormWindowState.Minimized)
+            {
+                Visible = false;
+            }
+        }
+
+        private void フォームの表示ToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            Visible = true;
+            if (WindowState == FormWindowState.Minimized)
+            {
+                WindowState = FormWindowState.Normal;
+            }
+            Activate();
+        }
+
+        private void Button3_Click(object sender, EventArgs e)
+        {
+
+            if (Uri.CheckHostName(TextBox2.Text) != UriHostNameType.Unknown)
+            {
+                System.Diagnostics.Process.Start("shutdown.exe", "-s -f -m \\\\" + TextBox2.Text);
+            }
+
+        }
+
+        private void Button6_Click(object sender, EventArgs e)
+        {
+            if (Uri.CheckHostName(TextBox11.Text) != UriHostNameType.Unknown)
+            {
+                System.Diagnostics.Process.Start("shutdown.exe", "-s -f -m \\\\" + TextBox11.Text);
+            }
+        }
+
+        private void Button9_Click(object sender, EventArgs e)
+        {
+            if (Uri.CheckHostName(TextBox17.Text) != UriHostNameType.Unknown)
+            {
+                System.Diagnostics.Process.Start("shutdown.exe", "-s -f -m \\\\" + TextBox17.Text);
+            }
+        }
+
+        private void Button12_Click(object sender, EventArgs e)
+        {
+            if (Uri.CheckHostName(TextBox23.Text) != UriHostNameType.Unknown)
+            {
+                System.Diagnostics.Process.Start("shutdown.exe", "-s -f -m \\\\" + TextBox23.Text);
+            }
+        }
+
+        private void Button15_Click(object sender, EventArgs e)
+        {
+            if (Uri.CheckHostName(TextBox29.Text) != UriHostNameType.Unknown)
+            {
+                System.Diagnostics.Process.Start("shutdown.exe", "-s -f -m \\\\" + TextBox29.Text);
+            }
+        }
+
+        private void Button18_Click(object sender, EventArgs e)
+        {
+            if (Uri.CheckHostName(TextBox35.Text) != UriHostNameType.Unknown)
+            {
+                System.Diagnostics.Process.Start("shutdown.exe", "-s -f -m \\\\" + TextBox35.Text);
+            }
+        }
+
+        private void CheckBox7_CheckedChanged(object sender, EventArgs e)
+        {
+            if (CheckBox7.Checked == true)
+            {
+                Timer1.Enabled = true;
+            }
+            else
+            {
+                Timer1.Enabled = false;
+            }
+            if (countt != 0)
+            {
+                hozon();
+            }
+        }
+
+        private void Button1_Click_1(object sender, EventArgs e)
+        {
+            kidou.My.MyProject.Forms.Form2.Show();
+        }
+    }
+}
