@@ -169,7 +169,7 @@ namespace kidou
             }
             while (ii <= 16);
 
-            udpClient.Connect(IPAddress.Broadcast, 40000);
+            udpClient.Connect(IPAddress.Parse(Environment.GetEnvironmentVariable("KIDOU_WOL_ADDRESS") ?? IPAddress.Broadcast.ToString()), 40000);
             udpClient.Send(sendmagic, sendmagic.Length);
 
         }
@@ -263,7 +263,7 @@ namespace kidou
                 {
                     if (count1 != 0)
                     {
-                        PictureBox1.ImageLocation = System.Windows.Forms.Application.StartupPath + "\\dousa.gif";
+                        if (count1 < 20) PictureBox1.ImageLocation = System.Windows.Forms.Application.StartupPath + "\\dousa.gif";
                         count1 = count1 + 1;
                     }
                     else
@@ -302,7 +302,7 @@ namespace kidou
                 {
                     if (count2 != 0)
                     {
-                        PictureBox2.ImageLocation = System.Windows.Forms.Application.StartupPath + "\\dousa.gif";
+                        if (count2 < 20) PictureBox2.ImageLocation = System.Windows.Forms.Application.StartupPath + "\\dousa.gif";
                         count2 = count2 + 1;
                     }
                     else
@@ -341,7 +341,7 @@ namespace kidou
                 {
                     if (count3 != 0)
                     {
-                        PictureBox3.ImageLocation = System.Windows.Forms.Application.StartupPath + "\\dousa.gif";
+                        if (count3 < 20) PictureBox3.ImageLocation = System.Windows.Forms.Application.StartupPath + "\\dousa.gif";
                         count3 = count3 + 1;
                     }
                     else
@@ -380,7 +380,7 @@ namespace kidou
                 {
                     if (count4 != 0)
                     {
-                        PictureBox4.ImageLocation = System.Windows.Forms.Application.StartupPath + "\\dousa.gif";
+                        if (count4 < 20) PictureBox4.ImageLocation = System.Windows.Forms.Application.StartupPath + "\\dousa.gif";
                         count4 = count4 + 1;
                     }
                     else
@@ -419,7 +419,7 @@ namespace kidou
                 {
                     if (count5 != 0)
                     {
-                        PictureBox5.ImageLocation = System.Windows.Forms.Application.StartupPath + "\\dousa.gif";
+                        if (count5 < 20) PictureBox5.ImageLocation = System.Windows.Forms.Application.StartupPath + "\\dousa.gif";
                         count5 = count5 + 1;
                     }
                     else
@@ -458,7 +458,7 @@ namespace kidou
                 {
                     if (count6 != 0)
                     {
-                        PictureBox6.ImageLocation = System.Windows.Forms.Application.StartupPath + "\\dousa.gif";
+                        if (count6 < 20) PictureBox6.ImageLocation = System.Windows.Forms.Application.StartupPath + "\\dousa.gif";
                         count6 = count6 + 1;
                     }
                     else
