@@ -24,14 +24,20 @@ namespace kidou.Tests
         static Form1Tests()
         {
             Environment.SetEnvironmentVariable("KIDOU_WOL_ADDRESS", "127.0.0.1");
-            Environment.SetEnvironmentVariable("MONO_REGISTRY_PATH", Path.Combine(Path.GetTempPath(), "kidou-tests-registry"));
+            var registry = Path.Combine(Path.GetTempPath(), "kidou-tests-registry");
+            if (Directory.Exists(registry))
+            {
+                Directory.Delete(registry, true);
+            }
+            Environment.SetEnvironmentVariable("MONO_REGISTRY_PATH", registry);
         }
 
         public Form1Tests()
         {
             File.Delete(Path.Combine(Dir, "kidou.ini"));
             File.Delete(Path.Combine(Dir, "skdule.ini"));
-            Environment.CurrentDirectory = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "kidou-tests-" + Guid.NewGuid())).FullName;
+            Environment.CurrentDirectory = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "kidou-tests")).FullName;
+            File.Delete("shutdown.log");
         }
 
         public void Dispose()
@@ -64,26 +70,6 @@ namespace kidou.Tests
         static void Call(Form1 form, string method)
         {
             typeof(Form1).GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, method.EndsWith("_Tick") ? new object[] { null, null } : null);
-        }
-
-        [Fact]
-        public void Start_ReadsRowsAndScheduleFromTheIniFiles_AndPingsEachRow()
-        {
-            File.WriteAllLines(Path.Combine(Dir, "kidou.ini"), new[] { "127.0.0.1", "", "", "PC-ONE", "PC-TWO", "", "first", "second", "", "False", "0011223344AA", "66778899BBCC" });
-            File.WriteAllLines(Path.Combine(Dir, "skdule.ini"), new[] { "07:30", "18:00", "", "", "", "", "", "", "", "", "", "", "True", "False" });
-
-            using (var form = Shown())
-            {
-                Assert.Equal(new[] { "PC-ONE", "127.0.0.1", "0011223344AA", "first", "07:30", "18:00" }, new[] { form.TextBox1.Text, form.TextBox2.Text, form.TextBox3.Text, form.TextBox4.Text, form.TextBox5.Text, form.TextBox6.Text });
-                Assert.Equal(new[] { "PC-TWO", "66778899BBCC", "second" }, new[] { form.TextBox12.Text, form.TextBox10.Text, form.TextBox9.Text });
-                Assert.True(form.CheckBox1.Checked);
-                Assert.False(form.CheckBox2.Checked);
-                Assert.False(form.CheckBox7.Checked);
-                Assert.False(form.Timer1.Enabled);
-                Assert.EndsWith("kidou.gif", form.PictureBox1.ImageLocation);
-                Assert.EndsWith("kuhaku.gif", form.PictureBox2.ImageLocation);
-                Assert.NotNull(form.Icon);
-            }
         }
 
         // Runs the action, closing the message box that it opens, and gives that box's text (null where none opened).
@@ -147,6 +133,26 @@ namespace kidou.Tests
             }
             Thread.Sleep(300);
             return File.ReadAllLines("shutdown.log");
+        }
+
+        [Fact]
+        public void Start_ReadsRowsAndScheduleFromTheIniFiles_AndPingsEachRow()
+        {
+            File.WriteAllLines(Path.Combine(Dir, "kidou.ini"), new[] { "127.0.0.1", "", "", "PC-ONE", "PC-TWO", "", "first", "second", "", "False", "0011223344AA", "66778899BBCC" });
+            File.WriteAllLines(Path.Combine(Dir, "skdule.ini"), new[] { "07:30", "18:00", "", "", "", "", "", "", "", "", "", "", "True", "False" });
+
+            using (var form = Shown())
+            {
+                Assert.Equal(new[] { "PC-ONE", "127.0.0.1", "0011223344AA", "first", "07:30", "18:00" }, new[] { form.TextBox1.Text, form.TextBox2.Text, form.TextBox3.Text, form.TextBox4.Text, form.TextBox5.Text, form.TextBox6.Text });
+                Assert.Equal(new[] { "PC-TWO", "66778899BBCC", "second" }, new[] { form.TextBox12.Text, form.TextBox10.Text, form.TextBox9.Text });
+                Assert.True(form.CheckBox1.Checked);
+                Assert.False(form.CheckBox2.Checked);
+                Assert.False(form.CheckBox7.Checked);
+                Assert.False(form.Timer1.Enabled);
+                Assert.EndsWith("kidou.gif", form.PictureBox1.ImageLocation);
+                Assert.EndsWith("kuhaku.gif", form.PictureBox2.ImageLocation);
+                Assert.NotNull(form.Icon);
+            }
         }
 
         [Fact]
