@@ -56,7 +56,7 @@ namespace kidou.Tests
             return form;
         }
 
-        // Lets the window manager, or the picture's loader, answer: under X a window is minimised and restored by it.
+        // Lets the window manager, the picture's loader or shutdown.exe answer: under X a window is minimised and restored by it.
         static void Pump(Func<bool> until)
         {
             var stopwatch = Stopwatch.StartNew();
@@ -126,11 +126,7 @@ namespace kidou.Tests
 
         static string[] ShutdownLog()
         {
-            var stopwatch = Stopwatch.StartNew();
-            while (!File.Exists("shutdown.log") && stopwatch.ElapsedMilliseconds < 5000)
-            {
-                Thread.Sleep(50);
-            }
+            Pump(() => File.Exists("shutdown.log"));
             Thread.Sleep(300);
             return File.ReadAllLines("shutdown.log");
         }
@@ -229,7 +225,6 @@ namespace kidou.Tests
                     Ip(arguments);
                 }
 
-                using (var listener = WakeListener())
                 using (var form = Shown())
                 {
                     form.Timer1.Enabled = false;
@@ -357,7 +352,8 @@ namespace kidou.Tests
                 settings.TextBox2.Text = "unsaved";
                 settings.Button1.PerformClick();
                 Assert.True(settings.Visible);
-                var winlogon = Registry.LocalMachine.OpenSubKey(@"SOFTWARE\Microsoft\Windows NT\CurrentVersion\Winlogon");
+                const string key = @"SOFTWARE\Microsoft\Windows NT\CurrentVersion\Winlogon";
+                var winlogon = Registry.LocalMachine.OpenSubKey(key);
                 Assert.NotEqual("unsaved", winlogon?.GetValue("DefaultPassword"));
 
                 settings.TextBox1.Text = "operator";
@@ -365,7 +361,7 @@ namespace kidou.Tests
                 settings.CheckBox1.Checked = true;
                 settings.Button1.PerformClick();
                 Assert.True(settings.IsDisposed);
-                winlogon = Registry.LocalMachine.OpenSubKey(@"SOFTWARE\Microsoft\Windows NT\CurrentVersion\Winlogon");
+                winlogon = Registry.LocalMachine.OpenSubKey(key);
                 Assert.Equal(new object[] { "1", "operator", "secret" }, new[] { "AutoAdminLogon", "DefaultUserName", "DefaultPassword" }.Select(name => winlogon.GetValue(name)));
 
                 form.Button1.PerformClick();
