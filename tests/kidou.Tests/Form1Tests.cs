@@ -72,7 +72,7 @@ namespace kidou.Tests
             typeof(Form1).GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, method.EndsWith("_Tick") ? new object[] { null, null } : null);
         }
 
-        // Runs the action, closing the message box that it opens, and gives that box's text (null where none opened).
+        // Runs the action, closing the message boxes that it opens, and gives their texts (null where none opened).
         static string MessageOf(Action action)
         {
             string message = null;
@@ -82,7 +82,7 @@ namespace kidou.Tests
                 {
                     foreach (var box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToArray())
                     {
-                        message = (string)box.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(box);
+                        message += (string)box.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(box);
                         box.Close();
                     }
                 };
@@ -167,7 +167,7 @@ namespace kidou.Tests
         }
 
         [Fact]
-        public void Wake_SendsTheMagicPacketOfTheRowsMac_AndNothingForAnEmptyMac()
+        public void Wake_SendsTheMagicPacketOfTheRowsMac_WithOrWithoutDashes_AndNothingForAnEmptyOrShortMac()
         {
             using (var listener = WakeListener())
             using (var form = Shown())
@@ -178,10 +178,17 @@ namespace kidou.Tests
                 Assert.Equal(MagicPacket("0011223344AA"), Received(listener));
                 Assert.EndsWith("dousa.gif", form.PictureBox4.ImageLocation);
 
+                form.TextBox34.Text = "66-77-88-99-BB-CC";
+                form.Button19.PerformClick();
+                Assert.Equal(MagicPacket("66778899BBCC"), Received(listener));
+
                 form.Button16.PerformClick();
+                form.TextBox16.Text = "667788";
+                Assert.NotNull(MessageOf(form.Button10.PerformClick));
 
                 NothingReceived(listener);
                 Assert.Equal("kuhaku.gif", form.PictureBox5.ImageLocation);
+                Assert.Equal("kuhaku.gif", form.PictureBox3.ImageLocation);
             }
         }
 
@@ -201,13 +208,15 @@ namespace kidou.Tests
         }
 
         [Fact]
-        public void CheckStates_ShowsAnAnsweringPcAsRunning_AndAnEmptyRowAsBlank()
+        public void CheckStates_ShowsAnAnsweringPcAsRunning_AnUnknownNameAsStopped_AndAnEmptyRowAsBlank()
         {
             using (var form = Shown())
             {
+                form.TextBox23.Text = "pc..local";
                 form.TextBox29.Text = "127.0.0.1";
                 form.Button20.PerformClick();
 
+                Assert.EndsWith("teishi.gif", form.PictureBox4.ImageLocation);
                 Assert.EndsWith("kidou.gif", form.PictureBox5.ImageLocation);
                 Assert.EndsWith("kuhaku.gif", form.PictureBox6.ImageLocation);
             }
@@ -243,7 +252,11 @@ namespace kidou.Tests
                     }
                     Assert.EndsWith("dousa.gif", form.PictureBox2.ImageLocation);
 
+                    // The timer goes on ticking while the message box is open: it must not open another.
+                    form.Timer1.Interval = 100;
+                    form.Timer1.Enabled = true;
                     Assert.Equal("応答がありません！", MessageOf(() => Call(form, "Timer1_Tick")));
+                    form.Timer1.Enabled = false;
                     Assert.EndsWith("teishi.gif", form.PictureBox2.ImageLocation);
                     Assert.Null(MessageOf(() => Call(form, "Timer1_Tick")));
                 }
@@ -296,7 +309,7 @@ namespace kidou.Tests
         }
 
         [Fact]
-        public void Schedule_WakesAndStopsACheckedRowOnceInItsMinute_AndLeavesAnUncheckedRowAlone()
+        public void Schedule_WakesAndStopsACheckedRowOnceInItsMinute_AndLeavesAnUncheckedRowOrAMistypedTimeAlone()
         {
             if (DateTime.Now.Second >= 55)
             {
@@ -315,6 +328,8 @@ namespace kidou.Tests
                 form.TextBox10.Text = "66778899BBCC";
                 form.TextBox8.Text = now;
                 form.CheckBox2.Checked = false;
+                form.TextBox14.Text = "0730";
+                form.CheckBox3.Checked = true;
 
                 Call(form, "Timer1_Tick");
                 Assert.Equal(MagicPacket("0011223344AA"), Received(listener));
@@ -365,8 +380,14 @@ namespace kidou.Tests
                 Assert.Equal(new object[] { "1", "operator", "secret" }, new[] { "AutoAdminLogon", "DefaultUserName", "DefaultPassword" }.Select(name => winlogon.GetValue(name)));
 
                 form.Button1.PerformClick();
-                Assert.Equal("operator", My.MyProject.Forms.Form2.TextBox1.Text);
-                Assert.True(My.MyProject.Forms.Form2.CheckBox1.Checked);
+                settings = My.MyProject.Forms.Form2;
+                Assert.Equal("operator", settings.TextBox1.Text);
+                Assert.True(settings.CheckBox1.Checked);
+
+                settings.CheckBox1.Checked = false;
+                settings.Button1.PerformClick();
+                winlogon = Registry.LocalMachine.OpenSubKey(key);
+                Assert.Equal(new object[] { "0", "operator", "secret" }, new[] { "AutoAdminLogon", "DefaultUserName", "DefaultPassword" }.Select(name => winlogon.GetValue(name)));
             }
         }
     }

@@ -121,7 +121,7 @@ namespace kidou
             }
         }
 
-        private void magicpp()
+        private bool magicpp()
         {
             byte[] magic;
             var sendmagic = new byte[101 + 1];
@@ -130,6 +130,15 @@ namespace kidou
             var ass = new string[6];
 
             magic = new byte[6];
+
+            // MACアドレスは区切り (- か :) を除いた 16 進 12 桁です
+            sMac = sMac.Replace("-", "").Replace(":", "");
+            if (!System.Text.RegularExpressions.Regex.IsMatch(sMac, "^[0-9A-Fa-f]{12}$"))
+            {
+                Interaction.MsgBox("MACアドレスが正しくありません！");
+                return false;
+            }
+
             udpClient = new UdpClient();
 
             ass[0] = sMac.Substring(0, 2);
@@ -171,7 +180,8 @@ namespace kidou
 
             udpClient.Connect(IPAddress.Parse(Environment.GetEnvironmentVariable("KIDOU_WOL_ADDRESS") ?? IPAddress.Broadcast.ToString()), 40000);
             udpClient.Send(sendmagic, sendmagic.Length);
-
+            udpClient.Close();
+            return true;
         }
 
         private void Button2_Click(object sender, EventArgs e)
@@ -180,7 +190,7 @@ namespace kidou
             if (TextBox3.Text != "")
             {
                 sMac = TextBox3.Text;
-                magicpp();
+                if (!magicpp()) return;
                 count1 = 1;
                 PictureBox1.ImageLocation = System.Windows.Forms.Application.StartupPath + "\\dousa.gif";
             }
@@ -191,7 +201,7 @@ namespace kidou
             if (TextBox10.Text != "")
             {
                 sMac = TextBox10.Text;
-                magicpp();
+                if (!magicpp()) return;
                 count2 = 1;
                 PictureBox2.ImageLocation = System.Windows.Forms.Application.StartupPath + "\\dousa.gif";
             }
@@ -202,7 +212,7 @@ namespace kidou
             if (TextBox16.Text != "")
             {
                 sMac = TextBox16.Text;
-                magicpp();
+                if (!magicpp()) return;
                 count3 = 1;
                 PictureBox3.ImageLocation = System.Windows.Forms.Application.StartupPath + "\\dousa.gif";
             }
@@ -213,7 +223,7 @@ namespace kidou
             if (TextBox22.Text != "")
             {
                 sMac = TextBox22.Text;
-                magicpp();
+                if (!magicpp()) return;
                 count4 = 1;
                 PictureBox4.ImageLocation = System.Windows.Forms.Application.StartupPath + "\\dousa.gif";
             }
@@ -224,7 +234,7 @@ namespace kidou
             if (TextBox28.Text != "")
             {
                 sMac = TextBox28.Text;
-                magicpp();
+                if (!magicpp()) return;
                 count5 = 1;
                 PictureBox5.ImageLocation = System.Windows.Forms.Application.StartupPath + "\\dousa.gif";
             }
@@ -235,7 +245,7 @@ namespace kidou
             if (TextBox34.Text != "")
             {
                 sMac = TextBox34.Text;
-                magicpp();
+                if (!magicpp()) return;
                 count6 = 1;
                 PictureBox6.ImageLocation = System.Windows.Forms.Application.StartupPath + "\\dousa.gif";
             }
@@ -248,9 +258,16 @@ namespace kidou
 
             if (TextBox2.Text != "")
             {
-                reply = pingSender.Send(TextBox2.Text, 100);
+                try
+                {
+                    reply = pingSender.Send(TextBox2.Text, 100);
+                }
+                catch (Exception ex) when (ex is PingException || ex is SocketException)
+                {
+                    reply = null;
+                }
 
-                if (reply.Status == IPStatus.Success)
+                if (reply != null && reply.Status == IPStatus.Success)
                 {
 
                     PictureBox1.ImageLocation = System.Windows.Forms.Application.StartupPath + "\\kidou.gif";
@@ -274,8 +291,8 @@ namespace kidou
                     if (count1 > 20)
                     {
                         PictureBox1.ImageLocation = System.Windows.Forms.Application.StartupPath + "\\teishi.gif";
-                        Interaction.MsgBox("応答がありません！");
                         count1 = 0;
+                        Interaction.MsgBox("応答がありません！");
                     }
 
                 }
@@ -287,9 +304,16 @@ namespace kidou
 
             if (TextBox11.Text != "")
             {
-                reply = pingSender.Send(TextBox11.Text, 100);
+                try
+                {
+                    reply = pingSender.Send(TextBox11.Text, 100);
+                }
+                catch (Exception ex) when (ex is PingException || ex is SocketException)
+                {
+                    reply = null;
+                }
 
-                if (reply.Status == IPStatus.Success)
+                if (reply != null && reply.Status == IPStatus.Success)
                 {
 
                     PictureBox2.ImageLocation = System.Windows.Forms.Application.StartupPath + "\\kidou.gif";
@@ -313,8 +337,8 @@ namespace kidou
                     if (count2 > 20)
                     {
                         PictureBox2.ImageLocation = System.Windows.Forms.Application.StartupPath + "\\teishi.gif";
-                        Interaction.MsgBox("応答がありません！");
                         count2 = 0;
+                        Interaction.MsgBox("応答がありません！");
                     }
 
                 }
@@ -326,9 +350,16 @@ namespace kidou
 
             if (TextBox17.Text != "")
             {
-                reply = pingSender.Send(TextBox17.Text, 100);
+                try
+                {
+                    reply = pingSender.Send(TextBox17.Text, 100);
+                }
+                catch (Exception ex) when (ex is PingException || ex is SocketException)
+                {
+                    reply = null;
+                }
 
-                if (reply.Status == IPStatus.Success)
+                if (reply != null && reply.Status == IPStatus.Success)
                 {
 
                     PictureBox3.ImageLocation = System.Windows.Forms.Application.StartupPath + "\\kidou.gif";
@@ -352,8 +383,8 @@ namespace kidou
                     if (count3 > 20)
                     {
                         PictureBox3.ImageLocation = System.Windows.Forms.Application.StartupPath + "\\teishi.gif";
-                        Interaction.MsgBox("応答がありません！");
                         count3 = 0;
+                        Interaction.MsgBox("応答がありません！");
                     }
 
                 }
@@ -365,9 +396,16 @@ namespace kidou
 
             if (TextBox23.Text != "")
             {
-                reply = pingSender.Send(TextBox23.Text, 100);
+                try
+                {
+                    reply = pingSender.Send(TextBox23.Text, 100);
+                }
+                catch (Exception ex) when (ex is PingException || ex is SocketException)
+                {
+                    reply = null;
+                }
 
-                if (reply.Status == IPStatus.Success)
+                if (reply != null && reply.Status == IPStatus.Success)
                 {
 
                     PictureBox4.ImageLocation = System.Windows.Forms.Application.StartupPath + "\\kidou.gif";
@@ -391,8 +429,8 @@ namespace kidou
                     if (count4 > 20)
                     {
                         PictureBox4.ImageLocation = System.Windows.Forms.Application.StartupPath + "\\teishi.gif";
-                        Interaction.MsgBox("応答がありません！");
                         count4 = 0;
+                        Interaction.MsgBox("応答がありません！");
                     }
 
                 }
@@ -404,9 +442,16 @@ namespace kidou
 
             if (TextBox29.Text != "")
             {
-                reply = pingSender.Send(TextBox29.Text, 100);
+                try
+                {
+                    reply = pingSender.Send(TextBox29.Text, 100);
+                }
+                catch (Exception ex) when (ex is PingException || ex is SocketException)
+                {
+                    reply = null;
+                }
 
-                if (reply.Status == IPStatus.Success)
+                if (reply != null && reply.Status == IPStatus.Success)
                 {
 
                     PictureBox5.ImageLocation = System.Windows.Forms.Application.StartupPath + "\\kidou.gif";
@@ -430,8 +475,8 @@ namespace kidou
                     if (count5 > 20)
                     {
                         PictureBox5.ImageLocation = System.Windows.Forms.Application.StartupPath + "\\teishi.gif";
-                        Interaction.MsgBox("応答がありません！");
                         count5 = 0;
+                        Interaction.MsgBox("応答がありません！");
                     }
 
                 }
@@ -443,9 +488,16 @@ namespace kidou
 
             if (TextBox35.Text != "")
             {
-                reply = pingSender.Send(TextBox35.Text, 100);
+                try
+                {
+                    reply = pingSender.Send(TextBox35.Text, 100);
+                }
+                catch (Exception ex) when (ex is PingException || ex is SocketException)
+                {
+                    reply = null;
+                }
 
-                if (reply.Status == IPStatus.Success)
+                if (reply != null && reply.Status == IPStatus.Success)
                 {
 
                     PictureBox6.ImageLocation = System.Windows.Forms.Application.StartupPath + "\\kidou.gif";
@@ -469,8 +521,8 @@ namespace kidou
                     if (count6 > 20)
                     {
                         PictureBox6.ImageLocation = System.Windows.Forms.Application.StartupPath + "\\teishi.gif";
-                        Interaction.MsgBox("応答がありません！");
                         count6 = 0;
+                        Interaction.MsgBox("応答がありません！");
                     }
 
                 }
@@ -660,7 +712,7 @@ namespace kidou
             //起動
             if (CheckBox1.Checked)
             {
-                if (TextBox5.Text != "")
+                if (TextBox5.Text != "" && System.DateTime.TryParse(dte + TextBox5.Text + ":59", out _))
                 {
                     sa1 = (int)DateAndTime.DateDiff("n", System.DateTime.Now, dte + TextBox5.Text + ":59");
                     if (fll == 0 && sa1 == 0)
@@ -676,7 +728,7 @@ namespace kidou
                 }
 
                 // 停止
-                if (TextBox6.Text != "")
+                if (TextBox6.Text != "" && System.DateTime.TryParse(dte + TextBox6.Text + ":59", out _))
                 {
                     sa1 = (int)DateAndTime.DateDiff("n", System.DateTime.Now, dte + TextBox6.Text + ":59");
                     if (fllt == 0 && sa1 == 0)
@@ -694,7 +746,7 @@ namespace kidou
             // 起動2
             if (CheckBox2.Checked)
             {
-                if (TextBox8.Text != "")
+                if (TextBox8.Text != "" && System.DateTime.TryParse(dte + TextBox8.Text + ":59", out _))
                 {
                     sa1 = (int)DateAndTime.DateDiff("n", System.DateTime.Now, dte + TextBox8.Text + ":59");
                     Console.WriteLine(sa1);
@@ -711,7 +763,7 @@ namespace kidou
                 }
 
                 // 停止2
-                if (TextBox7.Text != "")
+                if (TextBox7.Text != "" && System.DateTime.TryParse(dte + TextBox7.Text + ":59", out _))
                 {
                     sa1 = (int)DateAndTime.DateDiff("n", System.DateTime.Now, dte + TextBox7.Text + ":59");
                     if (fllt2 == 0 && sa1 == 0)
@@ -729,7 +781,7 @@ namespace kidou
             // 起動3
             if (CheckBox3.Checked)
             {
-                if (TextBox14.Text != "")
+                if (TextBox14.Text != "" && System.DateTime.TryParse(dte + TextBox14.Text + ":59", out _))
                 {
                     sa1 = (int)DateAndTime.DateDiff("n", System.DateTime.Now, dte + TextBox14.Text + ":59");
                     if (fll3 == 0 && sa1 == 0)
@@ -745,7 +797,7 @@ namespace kidou
                 }
 
                 // 停止3
-                if (TextBox13.Text != "")
+                if (TextBox13.Text != "" && System.DateTime.TryParse(dte + TextBox13.Text + ":59", out _))
                 {
                     sa1 = (int)DateAndTime.DateDiff("n", System.DateTime.Now, dte + TextBox13.Text + ":59");
                     if (fllt3 == 0 && sa1 == 0)
@@ -763,7 +815,7 @@ namespace kidou
             // 起動4
             if (CheckBox4.Checked)
             {
-                if (TextBox20.Text != "")
+                if (TextBox20.Text != "" && System.DateTime.TryParse(dte + TextBox20.Text + ":59", out _))
                 {
                     sa1 = (int)DateAndTime.DateDiff("n", System.DateTime.Now, dte + TextBox20.Text + ":59");
                     if (fll4 == 0 && sa1 == 0)
@@ -779,7 +831,7 @@ namespace kidou
                 }
 
                 // 停止4
-                if (TextBox19.Text != "")
+                if (TextBox19.Text != "" && System.DateTime.TryParse(dte + TextBox19.Text + ":59", out _))
                 {
                     sa1 = (int)DateAndTime.DateDiff("n", System.DateTime.Now, dte + TextBox19.Text + ":59");
                     if (fllt4 == 0 && sa1 == 0)
@@ -797,7 +849,7 @@ namespace kidou
             // 起動5
             if (CheckBox5.Checked)
             {
-                if (TextBox26.Text != "")
+                if (TextBox26.Text != "" && System.DateTime.TryParse(dte + TextBox26.Text + ":59", out _))
                 {
                     sa1 = (int)DateAndTime.DateDiff("n", System.DateTime.Now, dte + TextBox26.Text + ":59");
                     if (fll5 == 0 && sa1 == 0)
@@ -813,7 +865,7 @@ namespace kidou
                 }
 
                 // 停止5
-                if (TextBox25.Text != "")
+                if (TextBox25.Text != "" && System.DateTime.TryParse(dte + TextBox25.Text + ":59", out _))
                 {
                     sa1 = (int)DateAndTime.DateDiff("n", System.DateTime.Now, dte + TextBox25.Text + ":59");
                     if (fllt5 == 0 && sa1 == 0)
@@ -831,7 +883,7 @@ namespace kidou
             // 起動6
             if (CheckBox6.Checked)
             {
-                if (TextBox32.Text != "")
+                if (TextBox32.Text != "" && System.DateTime.TryParse(dte + TextBox32.Text + ":59", out _))
                 {
                     sa1 = (int)DateAndTime.DateDiff("n", System.DateTime.Now, dte + TextBox32.Text + ":59");
                     if (fll6 == 0 && sa1 == 0)
@@ -847,7 +899,7 @@ namespace kidou
                 }
 
                 // 停止6
-                if (TextBox31.Text != "")
+                if (TextBox31.Text != "" && System.DateTime.TryParse(dte + TextBox31.Text + ":59", out _))
                 {
                     sa1 = (int)DateAndTime.DateDiff("n", System.DateTime.Now, dte + TextBox31.Text + ":59");
                     if (fllt6 == 0 && sa1 == 0)

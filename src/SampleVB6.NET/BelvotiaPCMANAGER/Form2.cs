@@ -22,6 +22,7 @@ namespace kidou
             if (rk != null)
             {
                 TextBox1.Text = Convert.ToString(rk.GetValue("DefaultUserName", ""));
+                TextBox2.Text = Convert.ToString(rk.GetValue("DefaultPassword", ""));
                 CheckBox1.Checked = Convert.ToString(rk.GetValue("AutoAdminLogon", "0")) == "1";
                 rk.Close();
             }
