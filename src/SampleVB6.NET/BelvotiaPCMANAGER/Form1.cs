@@ -124,10 +124,10 @@ namespace kidou
         private bool magicpp()
         {
             byte[] magic;
-            var sendmagic = new byte[101 + 1];
+            var sendmagic = new byte[102];
             int ii, j;
             UdpClient udpClient;
-            var ass = new string[6];
+            var macHex = new string[6];
 
             magic = new byte[6];
 
@@ -141,17 +141,17 @@ namespace kidou
 
             udpClient = new UdpClient();
 
-            ass[0] = sMac.Substring(0, 2);
-            ass[1] = sMac.Substring(2, 2);
-            ass[2] = sMac.Substring(4, 2);
-            ass[3] = sMac.Substring(6, 2);
-            ass[4] = sMac.Substring(8, 2);
-            ass[5] = sMac.Substring(10, 2);
+            macHex[0] = sMac.Substring(0, 2);
+            macHex[1] = sMac.Substring(2, 2);
+            macHex[2] = sMac.Substring(4, 2);
+            macHex[3] = sMac.Substring(6, 2);
+            macHex[4] = sMac.Substring(8, 2);
+            macHex[5] = sMac.Substring(10, 2);
 
             ii = 0;
             do
             {
-                magic[ii] = (byte)long.Parse(ass[ii], System.Globalization.NumberStyles.HexNumber);
+                magic[ii] = byte.Parse(macHex[ii], System.Globalization.NumberStyles.HexNumber);
                 ii = ii + 1;
             }
             while (ii <= 5);
