@@ -707,14 +707,14 @@ namespace kidou
             }
 
 
-            int sa1;
+            long sa1;
             var dte = Strings.Format(System.DateTime.Now, "yyyy/MM/dd") + " ";
             //起動
             if (CheckBox1.Checked)
             {
                 if (TextBox5.Text != "" && System.DateTime.TryParse(dte + TextBox5.Text + ":59", out _))
                 {
-                    sa1 = (int)DateAndTime.DateDiff("n", System.DateTime.Now, dte + TextBox5.Text + ":59");
+                    sa1 = DateAndTime.DateDiff("n", System.DateTime.Now, dte + TextBox5.Text + ":59");
                     if (fll == 0 && sa1 == 0)
                     {
                         fll = 1;
@@ -730,7 +730,7 @@ namespace kidou
                 // 停止
                 if (TextBox6.Text != "" && System.DateTime.TryParse(dte + TextBox6.Text + ":59", out _))
                 {
-                    sa1 = (int)DateAndTime.DateDiff("n", System.DateTime.Now, dte + TextBox6.Text + ":59");
+                    sa1 = DateAndTime.DateDiff("n", System.DateTime.Now, dte + TextBox6.Text + ":59");
                     if (fllt == 0 && sa1 == 0)
                     {
                         fllt = 1;
@@ -748,7 +748,7 @@ namespace kidou
             {
                 if (TextBox8.Text != "" && System.DateTime.TryParse(dte + TextBox8.Text + ":59", out _))
                 {
-                    sa1 = (int)DateAndTime.DateDiff("n", System.DateTime.Now, dte + TextBox8.Text + ":59");
+                    sa1 = DateAndTime.DateDiff("n", System.DateTime.Now, dte + TextBox8.Text + ":59");
                     Console.WriteLine(sa1);
                     if (fll2 == 0 && sa1 == 0)
                     {
@@ -765,7 +765,7 @@ namespace kidou
                 // 停止2
                 if (TextBox7.Text != "" && System.DateTime.TryParse(dte + TextBox7.Text + ":59", out _))
                 {
-                    sa1 = (int)DateAndTime.DateDiff("n", System.DateTime.Now, dte + TextBox7.Text + ":59");
+                    sa1 = DateAndTime.DateDiff("n", System.DateTime.Now, dte + TextBox7.Text + ":59");
                     if (fllt2 == 0 && sa1 == 0)
                     {
                         fllt2 = 1;
@@ -783,7 +783,7 @@ namespace kidou
             {
                 if (TextBox14.Text != "" && System.DateTime.TryParse(dte + TextBox14.Text + ":59", out _))
                 {
-                    sa1 = (int)DateAndTime.DateDiff("n", System.DateTime.Now, dte + TextBox14.Text + ":59");
+                    sa1 = DateAndTime.DateDiff("n", System.DateTime.Now, dte + TextBox14.Text + ":59");
                     if (fll3 == 0 && sa1 == 0)
                     {
                         fll3 = 1;
@@ -799,7 +799,7 @@ namespace kidou
                 // 停止3
                 if (TextBox13.Text != "" && System.DateTime.TryParse(dte + TextBox13.Text + ":59", out _))
                 {
-                    sa1 = (int)DateAndTime.DateDiff("n", System.DateTime.Now, dte + TextBox13.Text + ":59");
+                    sa1 = DateAndTime.DateDiff("n", System.DateTime.Now, dte + TextBox13.Text + ":59");
                     if (fllt3 == 0 && sa1 == 0)
                     {
                         fllt3 = 1;
@@ -817,7 +817,7 @@ namespace kidou
             {
                 if (TextBox20.Text != "" && System.DateTime.TryParse(dte + TextBox20.Text + ":59", out _))
                 {
-                    sa1 = (int)DateAndTime.DateDiff("n", System.DateTime.Now, dte + TextBox20.Text + ":59");
+                    sa1 = DateAndTime.DateDiff("n", System.DateTime.Now, dte + TextBox20.Text + ":59");
                     if (fll4 == 0 && sa1 == 0)
                     {
                         fll4 = 1;
@@ -833,7 +833,7 @@ namespace kidou
                 // 停止4
                 if (TextBox19.Text != "" && System.DateTime.TryParse(dte + TextBox19.Text + ":59", out _))
                 {
-                    sa1 = (int)DateAndTime.DateDiff("n", System.DateTime.Now, dte + TextBox19.Text + ":59");
+                    sa1 = DateAndTime.DateDiff("n", System.DateTime.Now, dte + TextBox19.Text + ":59");
                     if (fllt4 == 0 && sa1 == 0)
                     {
                         fllt4 = 1;
@@ -851,7 +851,7 @@ namespace kidou
             {
                 if (TextBox26.Text != "" && System.DateTime.TryParse(dte + TextBox26.Text + ":59", out _))
                 {
-                    sa1 = (int)DateAndTime.DateDiff("n", System.DateTime.Now, dte + TextBox26.Text + ":59");
+                    sa1 = DateAndTime.DateDiff("n", System.DateTime.Now, dte + TextBox26.Text + ":59");
                     if (fll5 == 0 && sa1 == 0)
                     {
                         fll5 = 1;
@@ -867,7 +867,7 @@ namespace kidou
                 // 停止5
                 if (TextBox25.Text != "" && System.DateTime.TryParse(dte + TextBox25.Text + ":59", out _))
                 {
-                    sa1 = (int)DateAndTime.DateDiff("n", System.DateTime.Now, dte + TextBox25.Text + ":59");
+                    sa1 = DateAndTime.DateDiff("n", System.DateTime.Now, dte + TextBox25.Text + ":59");
                     if (fllt5 == 0 && sa1 == 0)
                     {
                         fllt5 = 1;
@@ -885,7 +885,7 @@ namespace kidou
             {
                 if (TextBox32.Text != "" && System.DateTime.TryParse(dte + TextBox32.Text + ":59", out _))
                 {
-                    sa1 = (int)DateAndTime.DateDiff("n", System.DateTime.Now, dte + TextBox32.Text + ":59");
+                    sa1 = DateAndTime.DateDiff("n", System.DateTime.Now, dte + TextBox32.Text + ":59");
                     if (fll6 == 0 && sa1 == 0)
                     {
                         fll6 = 1;
@@ -901,7 +901,7 @@ namespace kidou
                 // 停止6
                 if (TextBox31.Text != "" && System.DateTime.TryParse(dte + TextBox31.Text + ":59", out _))
                 {
-                    sa1 = (int)DateAndTime.DateDiff("n", System.DateTime.Now, dte + TextBox31.Text + ":59");
+                    sa1 = DateAndTime.DateDiff("n", System.DateTime.Now, dte + TextBox31.Text + ":59");
                     if (fllt6 == 0 && sa1 == 0)
                     {
                         fllt6 = 1;
