@@ -537,60 +537,60 @@ namespace kidou
 
         private void hozon()
         {
-            var cf = new System.IO.StreamWriter(System.Windows.Forms.Application.StartupPath + "\\kidou.ini");
+            var kidouIni = new System.IO.StreamWriter(System.Windows.Forms.Application.StartupPath + "\\kidou.ini");
 
-            cf.WriteLine(TextBox2.Text);
-            cf.WriteLine(TextBox11.Text);
-            cf.WriteLine(TextBox17.Text);
-            cf.WriteLine(TextBox1.Text);
-            cf.WriteLine(TextBox12.Text);
-            cf.WriteLine(TextBox18.Text);
-            cf.WriteLine(TextBox4.Text);
-            cf.WriteLine(TextBox9.Text);
-            cf.WriteLine(TextBox15.Text);
-            cf.WriteLine(CheckBox7.Checked);
-            cf.WriteLine(TextBox3.Text);
-            cf.WriteLine(TextBox10.Text);
-            cf.WriteLine(TextBox16.Text);
-            cf.WriteLine(TextBox24.Text);
-            cf.WriteLine(TextBox23.Text);
-            cf.WriteLine(TextBox22.Text);
-            cf.WriteLine(TextBox21.Text);
-            cf.WriteLine(TextBox30.Text);
-            cf.WriteLine(TextBox29.Text);
-            cf.WriteLine(TextBox28.Text);
-            cf.WriteLine(TextBox27.Text);
-            cf.WriteLine(TextBox36.Text);
-            cf.WriteLine(TextBox33.Text);
-            cf.WriteLine(TextBox35.Text);
-            cf.WriteLine(TextBox34.Text);
+            kidouIni.WriteLine(TextBox2.Text);
+            kidouIni.WriteLine(TextBox11.Text);
+            kidouIni.WriteLine(TextBox17.Text);
+            kidouIni.WriteLine(TextBox1.Text);
+            kidouIni.WriteLine(TextBox12.Text);
+            kidouIni.WriteLine(TextBox18.Text);
+            kidouIni.WriteLine(TextBox4.Text);
+            kidouIni.WriteLine(TextBox9.Text);
+            kidouIni.WriteLine(TextBox15.Text);
+            kidouIni.WriteLine(CheckBox7.Checked);
+            kidouIni.WriteLine(TextBox3.Text);
+            kidouIni.WriteLine(TextBox10.Text);
+            kidouIni.WriteLine(TextBox16.Text);
+            kidouIni.WriteLine(TextBox24.Text);
+            kidouIni.WriteLine(TextBox23.Text);
+            kidouIni.WriteLine(TextBox22.Text);
+            kidouIni.WriteLine(TextBox21.Text);
+            kidouIni.WriteLine(TextBox30.Text);
+            kidouIni.WriteLine(TextBox29.Text);
+            kidouIni.WriteLine(TextBox28.Text);
+            kidouIni.WriteLine(TextBox27.Text);
+            kidouIni.WriteLine(TextBox36.Text);
+            kidouIni.WriteLine(TextBox33.Text);
+            kidouIni.WriteLine(TextBox35.Text);
+            kidouIni.WriteLine(TextBox34.Text);
 
-            cf.Close();
+            kidouIni.Close();
 
 
-            var dd = new System.IO.StreamWriter(System.Windows.Forms.Application.StartupPath + "\\skdule.ini");
+            var scheduleIni = new System.IO.StreamWriter(System.Windows.Forms.Application.StartupPath + "\\skdule.ini");
 
-            dd.WriteLine(TextBox5.Text);
-            dd.WriteLine(TextBox6.Text);
-            dd.WriteLine(TextBox8.Text);
-            dd.WriteLine(TextBox7.Text);
-            dd.WriteLine(TextBox14.Text);
-            dd.WriteLine(TextBox13.Text);
-            dd.WriteLine(TextBox20.Text);
-            dd.WriteLine(TextBox19.Text);
-            dd.WriteLine(TextBox26.Text);
-            dd.WriteLine(TextBox25.Text);
-            dd.WriteLine(TextBox32.Text);
-            dd.WriteLine(TextBox31.Text);
+            scheduleIni.WriteLine(TextBox5.Text);
+            scheduleIni.WriteLine(TextBox6.Text);
+            scheduleIni.WriteLine(TextBox8.Text);
+            scheduleIni.WriteLine(TextBox7.Text);
+            scheduleIni.WriteLine(TextBox14.Text);
+            scheduleIni.WriteLine(TextBox13.Text);
+            scheduleIni.WriteLine(TextBox20.Text);
+            scheduleIni.WriteLine(TextBox19.Text);
+            scheduleIni.WriteLine(TextBox26.Text);
+            scheduleIni.WriteLine(TextBox25.Text);
+            scheduleIni.WriteLine(TextBox32.Text);
+            scheduleIni.WriteLine(TextBox31.Text);
 
-            dd.WriteLine(CheckBox1.Checked);
-            dd.WriteLine(CheckBox2.Checked);
-            dd.WriteLine(CheckBox3.Checked);
-            dd.WriteLine(CheckBox4.Checked);
-            dd.WriteLine(CheckBox5.Checked);
-            dd.WriteLine(CheckBox6.Checked);
+            scheduleIni.WriteLine(CheckBox1.Checked);
+            scheduleIni.WriteLine(CheckBox2.Checked);
+            scheduleIni.WriteLine(CheckBox3.Checked);
+            scheduleIni.WriteLine(CheckBox4.Checked);
+            scheduleIni.WriteLine(CheckBox5.Checked);
+            scheduleIni.WriteLine(CheckBox6.Checked);
 
-            dd.Close();
+            scheduleIni.Close();
 
 
         }
@@ -599,63 +599,63 @@ namespace kidou
         {
             if (System.IO.File.Exists(System.Windows.Forms.Application.StartupPath + "\\kidou.ini"))
             {
-                var gg = new System.IO.StreamReader(System.Windows.Forms.Application.StartupPath + "\\kidou.ini");
+                var kidouIni = new System.IO.StreamReader(System.Windows.Forms.Application.StartupPath + "\\kidou.ini");
 
-                TextBox2.Text = gg.ReadLine();
-                TextBox11.Text = gg.ReadLine();
-                TextBox17.Text = gg.ReadLine();
-                TextBox1.Text = gg.ReadLine();
-                TextBox12.Text = gg.ReadLine();
-                TextBox18.Text = gg.ReadLine();
-                TextBox4.Text = gg.ReadLine();
-                TextBox9.Text = gg.ReadLine();
-                TextBox15.Text = gg.ReadLine();
-                CheckBox7.Checked = Conversions.ToBoolean(gg.ReadLine());
-                TextBox3.Text = gg.ReadLine();
-                TextBox10.Text = gg.ReadLine();
-                TextBox16.Text = gg.ReadLine();
-                TextBox24.Text = gg.ReadLine();
-                TextBox23.Text = gg.ReadLine();
-                TextBox22.Text = gg.ReadLine();
-                TextBox21.Text = gg.ReadLine();
-                TextBox30.Text = gg.ReadLine();
-                TextBox29.Text = gg.ReadLine();
-                TextBox28.Text = gg.ReadLine();
-                TextBox27.Text = gg.ReadLine();
-                TextBox36.Text = gg.ReadLine();
-                TextBox33.Text = gg.ReadLine();
-                TextBox35.Text = gg.ReadLine();
-                TextBox34.Text = gg.ReadLine();
+                TextBox2.Text = kidouIni.ReadLine();
+                TextBox11.Text = kidouIni.ReadLine();
+                TextBox17.Text = kidouIni.ReadLine();
+                TextBox1.Text = kidouIni.ReadLine();
+                TextBox12.Text = kidouIni.ReadLine();
+                TextBox18.Text = kidouIni.ReadLine();
+                TextBox4.Text = kidouIni.ReadLine();
+                TextBox9.Text = kidouIni.ReadLine();
+                TextBox15.Text = kidouIni.ReadLine();
+                CheckBox7.Checked = Conversions.ToBoolean(kidouIni.ReadLine());
+                TextBox3.Text = kidouIni.ReadLine();
+                TextBox10.Text = kidouIni.ReadLine();
+                TextBox16.Text = kidouIni.ReadLine();
+                TextBox24.Text = kidouIni.ReadLine();
+                TextBox23.Text = kidouIni.ReadLine();
+                TextBox22.Text = kidouIni.ReadLine();
+                TextBox21.Text = kidouIni.ReadLine();
+                TextBox30.Text = kidouIni.ReadLine();
+                TextBox29.Text = kidouIni.ReadLine();
+                TextBox28.Text = kidouIni.ReadLine();
+                TextBox27.Text = kidouIni.ReadLine();
+                TextBox36.Text = kidouIni.ReadLine();
+                TextBox33.Text = kidouIni.ReadLine();
+                TextBox35.Text = kidouIni.ReadLine();
+                TextBox34.Text = kidouIni.ReadLine();
 
-                gg.Close();
+                kidouIni.Close();
 
                 hyouji();
             }
 
             if (System.IO.File.Exists(System.Windows.Forms.Application.StartupPath + "\\skdule.ini"))
             {
-                var hh = new System.IO.StreamReader(System.Windows.Forms.Application.StartupPath + "\\skdule.ini");
-                TextBox5.Text = hh.ReadLine();
-                TextBox6.Text = hh.ReadLine();
-                TextBox8.Text = hh.ReadLine();
-                TextBox7.Text = hh.ReadLine();
-                TextBox14.Text = hh.ReadLine();
-                TextBox13.Text = hh.ReadLine();
-                TextBox20.Text = hh.ReadLine();
-                TextBox19.Text = hh.ReadLine();
-                TextBox26.Text = hh.ReadLine();
-                TextBox25.Text = hh.ReadLine();
-                TextBox32.Text = hh.ReadLine();
-                TextBox31.Text = hh.ReadLine();
+                var scheduleIni = new System.IO.StreamReader(System.Windows.Forms.Application.StartupPath + "\\skdule.ini");
+                TextBox5.Text = scheduleIni.ReadLine();
+                TextBox6.Text = scheduleIni.ReadLine();
+                TextBox8.Text = scheduleIni.ReadLine();
+                TextBox7.Text = scheduleIni.ReadLine();
+                TextBox14.Text = scheduleIni.ReadLine();
+                TextBox13.Text = scheduleIni.ReadLine();
+                TextBox20.Text = scheduleIni.ReadLine();
+                TextBox19.Text = scheduleIni.ReadLine();
+                TextBox26.Text = scheduleIni.ReadLine();
+                TextBox25.Text = scheduleIni.ReadLine();
+                TextBox32.Text = scheduleIni.ReadLine();
+                TextBox31.Text = scheduleIni.ReadLine();
 
-                CheckBox1.Checked = Conversions.ToBoolean(hh.ReadLine());
-                CheckBox2.Checked = Conversions.ToBoolean(hh.ReadLine());
-                CheckBox3.Checked = Conversions.ToBoolean(hh.ReadLine());
-                CheckBox4.Checked = Conversions.ToBoolean(hh.ReadLine());
-                CheckBox5.Checked = Conversions.ToBoolean(hh.ReadLine());
-                CheckBox6.Checked = Conversions.ToBoolean(hh.ReadLine());
+                CheckBox1.Checked = Conversions.ToBoolean(scheduleIni.ReadLine());
+                CheckBox2.Checked = Conversions.ToBoolean(scheduleIni.ReadLine());
+                CheckBox3.Checked = Conversions.ToBoolean(scheduleIni.ReadLine());
+                CheckBox4.Checked = Conversions.ToBoolean(scheduleIni.ReadLine());
+                CheckBox5.Checked = Conversions.ToBoolean(scheduleIni.ReadLine());
+                CheckBox6.Checked = Conversions.ToBoolean(scheduleIni.ReadLine());
 
-                hh.Close();
+                scheduleIni.Close();
 
             }
 
